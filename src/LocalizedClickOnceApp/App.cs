@@ -1,0 +1,56 @@
+using System;
+using System.Windows;
+using System.Deployment.Application;
+
+namespace LocalizedClickOnceApp
+{
+    /// <summary>
+    /// This class is the application's entry point.
+    /// </summary>
+    public class App : Application
+    {
+        protected override void OnStartup(StartupEventArgs e)
+        {
+            try
+            {
+                var wnd1 = new MainWindow();
+                wnd1.Show();
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+
+        private static void GetSatelliteAssemblies(string groupName)
+        {
+            //Working offline, return
+            if (!ApplicationDeployment.IsNetworkDeployed )
+                return;
+
+            ApplicationDeployment ad = ApplicationDeployment.CurrentDeployment;
+            
+            //If this is really the first run download all satellite assemblies of specified group
+            if (ad.IsFirstRun)
+                try
+                {
+                    ad.DownloadFileGroup(groupName);
+               }
+                catch (DeploymentException)
+                {
+                }
+        }
+
+        /// <summary>
+        /// Application Entry Point.
+        /// </summary>
+        [STAThread]
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
+        public static void Main()
+        {
+            App app = new App();
+           app.Run();
+        }
+    }
+}
