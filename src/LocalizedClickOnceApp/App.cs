@@ -22,7 +22,7 @@ namespace LocalizedClickOnceApp
         }
 
 
-        private static void GetSatelliteAssemblies(string groupName)
+        internal static void GetSatelliteAssemblies(string groupName)
         {
             //Working offline, return
             if (!ApplicationDeployment.IsNetworkDeployed )

@@ -24,6 +24,7 @@ namespace LocalizedClickOnceApp
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo(rb.Tag.ToString()); 
                 Thread.CurrentThread.CurrentCulture = new CultureInfo(rb.Tag.ToString());
+                App.GetSatelliteAssemblies(rb.Tag.ToString());
             }
         }
 
