@@ -16,8 +16,10 @@ namespace LocalizedClickOnceApp
                 var wnd1 = new MainWindow();
                 wnd1.Show();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+                Shutdown(1);
             }
         }
 
@@ -30,15 +32,15 @@ namespace LocalizedClickOnceApp
 
             ApplicationDeployment ad = ApplicationDeployment.CurrentDeployment;
             
-            //If this is really the first run download all satellite assemblies of specified group
-            if (ad.IsFirstRun)
-                try
-                {
+            //If the specified group is not downloaded yet, download all its satellite assemblies
+            try
+            {
+                if (!ad.IsFileGroupDownloaded(groupName))
                     ad.DownloadFileGroup(groupName);
-               }
-                catch (DeploymentException)
-                {
-                }
+            }
+            catch (DeploymentException)
+            {
+            }
         }
 
         /// <summary>
