@@ -13,8 +13,7 @@ namespace LocalizedClickOnceApp
         {
             try
             {
-                var wnd1 = new MainWindow();
-                wnd1.Show();
+                new MainWindow().Show();
             }
             catch (Exception ex)
             {
